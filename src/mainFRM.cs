@@ -184,7 +184,7 @@ namespace Dictionary
             {
                 i = engKeys.IndexOf(keyWord);
                 if ((i <= 0) && whichSide.Equals("UP"))
-                    i = engKeys.Count - 1;
+                    i = engKeys.Count;
                 else if ((i >= engKeys.Count - 1) && whichSide.Equals("DOWN"))
                     i = -1;
                 kurdishTXT.Text = "";
@@ -221,7 +221,7 @@ namespace Dictionary
             {
                 i = KurdListKeys.IndexOf(keyWord);
                 if ((i <= 0) && whichSide.Equals("UP"))
-                    i = KurdListKeys.Count - 1;
+                    i = KurdListKeys.Count;
                 else if ((i >= KurdListKeys.Count - 1) && whichSide.Equals("DOWN"))
                     i = -1;
                 kurdishTXT.Text = "";
@@ -259,7 +259,7 @@ namespace Dictionary
 			if(ArabListKeys.Contains(keyWord)) 
 			{
 				i=ArabListKeys.IndexOf(keyWord);
-				if((i<=0)&&whichSide.Equals("UP")) i=ArabListKeys.Count-1;
+				if((i<=0)&&whichSide.Equals("UP")) i=ArabListKeys.Count;
 				else if ((i>=ArabListKeys.Count-1)&&whichSide.Equals("DOWN") ) i=-1;
 				kurdishTXT.Text="";
 				correctLBL.ForeColor=Color.White;
@@ -389,10 +389,10 @@ namespace Dictionary
         {
             try
             {
-                FileStream efs = new FileStream("Englishh.dat", FileMode.Open);
-                FileStream kfs = new FileStream("Kurdishh.dat",
+                FileStream efs = new FileStream("englishh.dat", FileMode.Open);
+                FileStream kfs = new FileStream("kurdishh.dat",
                    FileMode.Open);
-                FileStream afs = new FileStream("Arabicc.dat",
+                FileStream afs = new FileStream("arabicc.dat",
                    FileMode.Open);
 
                 StreamReader esr = new StreamReader(efs);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +24,12 @@ public class MainFormTests : IDisposable
         Directory.Delete(windir, true);
     }
 
+    void CopyData()
+    {
+        foreach (string file in Directory.GetFiles("data"))
+            File.Copy(file, Path.Combine(windir, Path.GetFileName(file)));
+    }
+
     // Starts the form as Program does; a timer closes the messages that Load shows.
     void Start()
     {
@@ -40,6 +47,16 @@ public class MainFormTests : IDisposable
     }
 
     T Get<T>(string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+    string Shown(string box) => Get<RichTextBox>(box).Text.Trim();
+
+    // What the form's own event handlers do when the user clicks the language label or presses a key.
+    void Call(string handler, params object[] args) =>
+        typeof(mainFRM).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+
+    void ClickLanguage() => Call("languageLBL_Click", Get<Label>("languageLBL"), EventArgs.Empty);
+
+    void Press(string box, Keys key) => Call(box + "_KeyDown", Get<ComboBox>(box), new KeyEventArgs(key));
 
     ToolStripItem Menu(string menu, string item) =>
         ((ToolStripMenuItem)form.MainMenuStrip.Items[menu]).DropDownItems[item];
@@ -68,5 +85,110 @@ public class MainFormTests : IDisposable
         Start();
         Menu("fileToolStripMenuItem", "exitToolStripMenuItem").PerformClick();
         Assert.False(form.Visible);
+    }
+
+    [Fact]
+    public void EnglishLookupShowsExactAndFirstStartingWord()
+    {
+        CopyData();
+        Start();
+        Assert.False(File.Exists("englishh.dat") || File.Exists("kurdishh.dat") || File.Exists("arabicc.dat"));
+        ComboBox word = Get<ComboBox>("wordTXT");
+        Label match = Get<Label>("correctLBL");
+        word.Text = "cat";
+        Assert.Equal("پشیلە", Shown("kurdishTXT"));
+        Assert.Equal("قطة، هرة", Shown("englishArabicTXT"));
+        Assert.Equal(Color.White, match.ForeColor);
+        word.Text = "ho";
+        Assert.Equal("house", match.Text);
+        Assert.Equal("ماڵ، خانوو", Shown("kurdishTXT"));
+        Assert.Equal(Color.Red, match.ForeColor);
+        word.Text = "";
+        Assert.Equal("", Shown("kurdishTXT") + Shown("englishArabicTXT"));
+    }
+
+    [Fact]
+    public void LanguageLabelSwitchesToKurdishThenArabicThenEnglish()
+    {
+        CopyData();
+        Start();
+        ClickLanguage();
+        Get<ComboBox>("kurdWordTXT").Text = "ئاو";
+        Assert.Equal("E", Get<Label>("kLBL").Text);
+        Assert.Equal("water", Shown("kurdishTXT"));
+        Assert.Equal("ماء", Shown("englishArabicTXT"));
+        ClickLanguage();
+        Get<ComboBox>("wordTXT").Text = "شمس";
+        Assert.Equal("sun", Shown("englishArabicTXT"));
+        Assert.Equal("خۆر", Shown("kurdishTXT"));
+        ClickLanguage();
+        Assert.Equal("English", Get<Label>("languageLBL").Text);
+    }
+
+    [Fact]
+    public void ArrowsBrowseTheWordsAndWrapAtBothEnds()
+    {
+        CopyData();
+        Start();
+        ComboBox word = Get<ComboBox>("wordTXT");
+        word.Text = "water";
+        Press("wordTXT", Keys.Down);
+        Assert.Equal("apple", word.Text);
+        Assert.Equal("سێو", Shown("kurdishTXT"));
+        Press("wordTXT", Keys.Up);
+        Assert.Equal("water", word.Text);
+        // Kurdish (11 words) and Arabic (12): as many Ups as words come back round to the start.
+        ClickLanguage();
+        ComboBox kurdWord = Get<ComboBox>("kurdWordTXT");
+        kurdWord.Text = "ئاو";
+        for (int i = 0; i < 11; i++)
+            Press("kurdWordTXT", Keys.Up);
+        Assert.Equal("ئاو", kurdWord.Text);
+        ClickLanguage();
+        word.Text = "ماء";
+        for (int i = 0; i < 12; i++)
+            Press("wordTXT", Keys.Up);
+        Assert.Equal("ماء", word.Text);
+    }
+
+    [Fact]
+    public void EnterListsTheWordsThatContainTheText()
+    {
+        CopyData();
+        Start();
+        ComboBox word = Get<ComboBox>("wordTXT");
+        word.Text = "o";
+        Press("wordTXT", Keys.Enter);
+        Assert.Equal(new[] { "book", "dog", "house", "moon", "school" },
+            word.Items.Cast<string>().Select(item => item.Trim()));
+    }
+
+    [Fact]
+    public void ClipboardChangeLooksTheCopiedWordUp()
+    {
+        CopyData();
+        Start();
+        Clipboard.SetText("dog");
+        Message drawClipboard = Message.Create(form.Handle, 0x0308, IntPtr.Zero, IntPtr.Zero);
+        Call("WndProc", drawClipboard);
+        Assert.Equal("dog", Get<ComboBox>("wordTXT").Text);
+        Assert.Equal("سەگ", Shown("kurdishTXT"));
+    }
+
+    [Fact]
+    public void WithoutDataFilesTheFormOpensEmpty()
+    {
+        Start();
+        Assert.True(form.Visible);
+        Get<ComboBox>("wordTXT").Text = "cat";
+        Assert.Equal("", Shown("kurdishTXT") + Get<Label>("correctLBL").Text);
+    }
+
+    [Fact]
+    public void DecryptReadsBackWhatEncryptWrote()
+    {
+        Start();
+        string text = "house\nماڵ، خانوو";
+        Assert.Equal(text, mainFRM.Decrypt(form.Encrypt(text, true, "a key"), true, "a key"));
     }
 }
