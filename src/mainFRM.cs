@@ -290,6 +290,12 @@ namespace Dictionary
 		{
             kurdWordTXT.Hide();
             kurdCorrectLBL.Hide();
+            if (expired())
+            {
+                MessageBox.Show("Your trial version has expired");
+                Close();
+                return;
+            }
             try
             {
                 decodeFiles();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -190,5 +191,29 @@ public class MainFormTests : IDisposable
         Start();
         string text = "house\nماڵ، خانوو";
         Assert.Equal(text, mainFRM.Decrypt(form.Encrypt(text, true, "a key"), true, "a key"));
+    }
+
+    [Fact]
+    public void FirstStartWritesTheTrialFileAndEachLaterStartCountsAUse()
+    {
+        string trialFile = Path.Combine(windir, "winad.sys");
+        Start();
+        Assert.Equal(new[] { DateTime.Now.ToShortDateString(), "1" }, File.ReadAllLines(trialFile));
+        form.Dispose();
+        Start();
+        Assert.Equal(new[] { DateTime.Now.ToShortDateString(), "2" }, File.ReadAllLines(trialFile));
+    }
+
+    [Theory]
+    [InlineData(20, 1)]
+    [InlineData(0, 101)]
+    public void ExpiredTrialClosesWithoutLoadingTheDictionary(int daysAgo, int uses)
+    {
+        CopyData();
+        File.WriteAllLines(Path.Combine(windir, "winad.sys"),
+            new[] { DateTime.Now.AddDays(-daysAgo).ToShortDateString(), uses.ToString() });
+        Start();
+        Assert.True(form.IsDisposed);
+        Assert.Empty((IEnumerable)typeof(mainFRM).GetField("EngSortedDic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
     }
 }
