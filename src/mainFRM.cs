@@ -346,7 +346,7 @@ namespace Dictionary
             dicToday = new DateTime();
             dicToday = System.DateTime.Now;
             dicDaysUsed = int.Parse(dicReadStream.ReadLine());
-            dicDaysBetwwn = dicToday.DayOfYear - dicFileDate.DayOfYear + 1;
+            dicDaysBetwwn = (dicToday.Date - dicFileDate).Days + 1;
             if (dicDaysBetwwn > 15 || dicDaysUsed > 100)
             {
                 dicExpired = true;

@@ -206,6 +206,7 @@ public class MainFormTests : IDisposable
 
     [Theory]
     [InlineData(20, 1)]
+    [InlineData(360, 1)]
     [InlineData(0, 101)]
     public void ExpiredTrialClosesWithoutLoadingTheDictionary(int daysAgo, int uses)
     {
