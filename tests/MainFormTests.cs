@@ -63,10 +63,12 @@ public class MainFormTests : IDisposable
         ((ToolStripMenuItem)form.MainMenuStrip.Items[menu]).DropDownItems[item];
 
     [Fact]
-    public void StartShowsTheFormLaidOutFromItsResources()
+    public void StartShowsTheFormLaidOutFromItsResourcesAndDeletesTheDecodedFiles()
     {
+        CopyData();
         Start();
         Assert.True(form.Visible);
+        Assert.False(File.Exists("englishh.dat") || File.Exists("kurdishh.dat") || File.Exists("arabicc.dat"));
         Assert.Equal("English", Get<Label>("languageLBL").Text);
         Assert.Equal("K", Get<Label>("kLBL").Text);
         Assert.Equal("A", Get<Label>("aLBL").Text);
@@ -93,7 +95,6 @@ public class MainFormTests : IDisposable
     {
         CopyData();
         Start();
-        Assert.False(File.Exists("englishh.dat") || File.Exists("kurdishh.dat") || File.Exists("arabicc.dat"));
         ComboBox word = Get<ComboBox>("wordTXT");
         Label match = Get<Label>("correctLBL");
         word.Text = "cat";
@@ -188,7 +189,7 @@ public class MainFormTests : IDisposable
     [Fact]
     public void DecryptReadsBackWhatEncryptWrote()
     {
-        Start();
+        form = new mainFRM();
         string text = "house\nماڵ، خانوو";
         Assert.Equal(text, mainFRM.Decrypt(form.Encrypt(text, true, "a key"), true, "a key"));
     }
