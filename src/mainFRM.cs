@@ -977,6 +977,8 @@ namespace Dictionary
 
         protected override void Dispose(bool disposing)
         {
+            if (IsHandleCreated)
+                ChangeClipboardChain(this.Handle, nextClipboardViewer);
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -175,6 +175,12 @@ public class MainFormTests : IDisposable
         Call("WndProc", drawClipboard);
         Assert.Equal("dog", Get<ComboBox>("wordTXT").Text);
         Assert.Equal("سەگ", Shown("kurdishTXT"));
+        // Closing leaves the chain as it was before the form joined it.
+        FieldInfo nextViewer = typeof(mainFRM).GetField("nextClipboardViewer", BindingFlags.NonPublic | BindingFlags.Instance);
+        object next = nextViewer.GetValue(form);
+        form.Close();
+        Start();
+        Assert.Equal(next, nextViewer.GetValue(form));
     }
 
     [Fact]
