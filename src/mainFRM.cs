@@ -661,6 +661,7 @@ namespace Dictionary
         void findClose(String searchWord)
         {
             wordTXT.Items.Clear();
+            kurdWordTXT.Items.Clear();
             String text = "";
             
             engEnumerator = EngSortedDic.GetEnumerator();
