@@ -733,12 +733,12 @@ namespace Dictionary
         private void wordTXT_KeyDown(object sender, KeyEventArgs e)
         {
             String word = wordTXT.Text.Trim().ToLower();
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 findClose(word);
                 return;
             }
-            if (e.KeyValue == 38)
+            if (e.KeyCode == Keys.Up)
             {
                 arrowPressed = true;
                 if (lang.Equals("English"))
@@ -746,7 +746,7 @@ namespace Dictionary
                 else if (lang.Equals("Arabic"))
                     arabGoDown("UP", correctLBL.Text + "");
             }
-            else if (e.KeyValue == 40)
+            else if (e.KeyCode == Keys.Down)
             {
                 arrowPressed = true;
                 if (lang.Equals("English"))
@@ -958,18 +958,18 @@ namespace Dictionary
 		private void kurdWordTXT_KeyDown(object sender, KeyEventArgs e)
 		{
             string formattedWord = kurdWordTXT.Text.Trim().ToLower();
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
                 findClose(formattedWord);
 				return;
 			}
-			if (e.KeyValue == 38)
+			if (e.KeyCode == Keys.Up)
 			{
 				arrowPressed = true;
                 kurdGoDown("UP", kurdCorrectLBL.Text + "");
 			}
 			else
-				if (e.KeyValue == 40)
+				if (e.KeyCode == Keys.Down)
 				{
 					arrowPressed = true;
                     kurdGoDown("DOWN", kurdCorrectLBL.Text + "");
