@@ -710,18 +710,18 @@ namespace Dictionary
 
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            switch ((Int32)m.Msg)
+            switch (m.Msg)
             {
                 case 0x0308:
                     DisplayClipboardData();
-                    SendMessage((IntPtr)nextClipboardViewer, m.Msg,
+                    SendMessage(nextClipboardViewer, m.Msg,
                     m.WParam, m.LParam);
                     break;
                 case 0x030D:
-                    if (m.WParam == (IntPtr)nextClipboardViewer)
-                        nextClipboardViewer = (IntPtr)m.LParam;
+                    if (m.WParam == nextClipboardViewer)
+                        nextClipboardViewer = m.LParam;
                     else
-                        SendMessage((IntPtr)nextClipboardViewer, m.Msg,
+                        SendMessage(nextClipboardViewer, m.Msg,
                           m.WParam, m.LParam);
                     break;
                 default:
