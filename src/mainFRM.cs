@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Drawing.Text;
 using Microsoft.Win32;
-using Dictionary;
 using System.Diagnostics;
-using System.Configuration;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -102,7 +100,6 @@ namespace Dictionary
 
 		private void groupBox1_Enter(object sender, EventArgs e)
 		{
-			correctLBL.Text = wordTXT.Text;
 			correctLBL.Text = wordTXT.Text;
 		}
 		
@@ -524,8 +521,7 @@ namespace Dictionary
         {
             try
             {
-                IDataObject iData = new DataObject();
-                iData = Clipboard.GetDataObject();
+                IDataObject iData = Clipboard.GetDataObject();
                 wordTXT.Text = (String)iData.GetData(DataFormats.Text);
                 Activate();
             }
@@ -587,8 +583,7 @@ namespace Dictionary
         private String displayFormat(String unformatedStr)
         {
             String formatedStr = "";
-            String str = unformatedStr;
-            String[] split = str.Split('+');
+            String[] split = unformatedStr.Split('+');
             formatedStr += "\n \t" + split[0].Trim();
             formatedStr += "\n\t" + split[1].Trim();
             return formatedStr;
@@ -848,20 +843,18 @@ namespace Dictionary
         
    
 		
-		public static string Decrypt(String cipherString, Boolean useHashing,string secutiyKey)
+		public static string Decrypt(String cipherString, Boolean useHashing,string secretKey)
 		{
 			byte[] keyArray;
 			//get the byte code of the string
 			
-			byte[] toEncryptArray = Convert.FromBase64String(cipherString);
+			byte[] toDecryptArray = Convert.FromBase64String(cipherString);
 			
-			AppSettingsReader settingsReader =new AppSettingsReader();
-			string key = secutiyKey;
 			if (useHashing)
 			{
 				//if hashing was used get the hash code with regards to your key
 				MD5CryptoServiceProvider hashmd5 = new MD5CryptoServiceProvider();
-				keyArray = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(key));
+				keyArray = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(secretKey));
 				//release any resource held by the MD5CryptoServiceProvider
 
 				hashmd5.Clear();
@@ -869,7 +862,7 @@ namespace Dictionary
 			else
 			{
 				//if hashing was not implemented get the byte code of the key
-				keyArray = UTF8Encoding.UTF8.GetBytes(key);
+				keyArray = UTF8Encoding.UTF8.GetBytes(secretKey);
 			}
 
 			//set the secret key for the tripleDES algorithm
@@ -885,8 +878,8 @@ namespace Dictionary
 
 			ICryptoTransform cTransform = tdes.CreateDecryptor();
 			byte[] resultArray = 
-				cTransform.TransformFinalBlock(toEncryptArray, 0, 
-				toEncryptArray.Length);
+				cTransform.TransformFinalBlock(toDecryptArray, 0, 
+				toDecryptArray.Length);
 			//Release resources held by TripleDes Encryptor                
 			tdes.Clear();
 			//return the Clear decrypted TEXT
@@ -898,17 +891,15 @@ namespace Dictionary
 			byte[] keyArray;
 			byte[] toEncryptArray = UTF8Encoding.UTF8.GetBytes(toEncrypt);
 
-			AppSettingsReader settingsReader = new AppSettingsReader();
-			string key = secretKey;
 			if (useHashing)
 			{
 				MD5CryptoServiceProvider hm = new MD5CryptoServiceProvider();
-				keyArray = hm.ComputeHash(UTF8Encoding.UTF8.GetBytes(key));
+				keyArray = hm.ComputeHash(UTF8Encoding.UTF8.GetBytes(secretKey));
 				hm.Clear();
 			}
 			else
 			{
-				keyArray = UTF8Encoding.UTF8.GetBytes(key);
+				keyArray = UTF8Encoding.UTF8.GetBytes(secretKey);
 			}
 
 
