@@ -169,7 +169,7 @@ namespace Dictionary
 		}
 		
 		
-		void engGoDown(string whichSide,string keyWord)
+		void engBrowse(string whichSide,string keyWord)
 		{
 			int i=0;
 			if(wordTXT.Items.Count>1) wordTXT.Items.Clear();
@@ -205,7 +205,7 @@ namespace Dictionary
             }
 		}
 		
-		void kurdGoDown(string whichSide,string keyWord)
+		void kurdBrowse(string whichSide,string keyWord)
 		{
 			int i=0;
 			String engText;
@@ -244,7 +244,7 @@ namespace Dictionary
             }
 		}	
 		
-		void arabGoDown(string whichSide,string keyWord)
+		void arabBrowse(string whichSide,string keyWord)
 		{
 			int i=0;
 			String engText;
@@ -737,17 +737,17 @@ namespace Dictionary
             {
                 arrowPressed = true;
                 if (lang.Equals("English"))
-                    engGoDown("UP", word);
+                    engBrowse("UP", word);
                 else if (lang.Equals("Arabic"))
-                    arabGoDown("UP", correctLBL.Text + "");
+                    arabBrowse("UP", correctLBL.Text + "");
             }
             else if (e.KeyCode == Keys.Down)
             {
                 arrowPressed = true;
                 if (lang.Equals("English"))
-                    engGoDown("DOWN", word);
+                    engBrowse("DOWN", word);
                 else if (lang.Equals("Arabic"))
-                    arabGoDown("DOWN", correctLBL.Text + "");
+                    arabBrowse("DOWN", correctLBL.Text + "");
             }
 
         }
@@ -957,13 +957,13 @@ namespace Dictionary
 			if (e.KeyCode == Keys.Up)
 			{
 				arrowPressed = true;
-                kurdGoDown("UP", kurdCorrectLBL.Text + "");
+                kurdBrowse("UP", kurdCorrectLBL.Text + "");
 			}
 			else
 				if (e.KeyCode == Keys.Down)
 				{
 					arrowPressed = true;
-                    kurdGoDown("DOWN", kurdCorrectLBL.Text + "");
+                    kurdBrowse("DOWN", kurdCorrectLBL.Text + "");
 				}
 		}
 
